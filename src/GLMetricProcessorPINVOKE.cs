@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 class GLMetricProcessorPINVOKE {
   public delegate void ExceptionArgumentDelegate(string message, string paramName);
 
-  // Kept in a static field so the delegate outlives the native code that holds it.
+  // Kept in a static field so it is not collected while native code holds it.
   static ExceptionArgumentDelegate argumentNullDelegate = SetPendingArgumentNullException;
 
   [DllImport("GLMetricProcessor")]
